@@ -2,8 +2,6 @@ using Autodesk.Revit.DB;
 using System;
 using System.Collections.Generic;
 using GarsaZo.Common;
-using GarsaZo.ElementExtentions;
-using GarsaZo.Common.ByteUtilities;
 using GarsaZo.Common.ValueProviders.Interfaces;
 
 namespace GarsaZo.BimCore.Services.ElementProviders

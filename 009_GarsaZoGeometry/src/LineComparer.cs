@@ -9,9 +9,9 @@ namespace GarsaZo.Geometry {
 
         public int GetHashCode(Line obj) {
             try {
-                // Hash joins both end points' text in order, so a reversed line may hash
-                // differently than its equal counterpart.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                // Hash joins both end points' text in either order, so a reversed line hashes
+                // like its equal counterpart.
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             } catch {
             }
             // Any failure reading end points falls back to the line's own hash.

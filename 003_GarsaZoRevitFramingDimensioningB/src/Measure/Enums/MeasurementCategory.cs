@@ -1,0 +1,7 @@
+namespace GarsaZo.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Default,
+    Sloped,
+}

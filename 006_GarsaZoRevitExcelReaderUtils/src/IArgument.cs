@@ -1,0 +1,6 @@
+namespace GarsaZo.Revit.ExcelReader.Utils;
+
+interface IArgument<T>
+{
+    T Value { get; }
+}

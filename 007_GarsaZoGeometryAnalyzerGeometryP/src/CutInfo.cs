@@ -1,0 +1,5 @@
+namespace GarsaZo.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
+
+public class CutInfo
+{
+}

@@ -1,0 +1,5 @@
+namespace GarsaZo.GeometryAnalyzer.Models;
+
+public interface IParsedElement
+{
+}

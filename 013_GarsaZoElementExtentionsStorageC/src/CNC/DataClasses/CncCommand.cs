@@ -1,0 +1,6 @@
+namespace GarsaZo.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaZo.Common.ValueProviders.Interfaces;
+
+public interface IValueProvider<TIn, TOut>
+{
+    TOut Provide(TIn input);
+}
