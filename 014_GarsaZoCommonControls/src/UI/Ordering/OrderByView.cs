@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace GarsaZo.CommonControls.UI.Ordering;
+
+public class OrderByView : UserControl
+{
+}

@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace GarsaZo.CommonControls.UI.RepositoriesUI.RepositoryManager.Views;
+
+public class ManageRepositoriesHorizontalOptionsView : UserControl
+{
+}
