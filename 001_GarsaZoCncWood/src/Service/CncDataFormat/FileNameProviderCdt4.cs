@@ -1,5 +1,4 @@
 using GarsaZo.CncUtils.Model.FileNamimg.Providers;
-using GarsaZo.CncWood.Service.SolutionReaders;
 using Autodesk.Revit.DB;
 
 namespace GarsaZo.CncWood.Service.CncDataFormat

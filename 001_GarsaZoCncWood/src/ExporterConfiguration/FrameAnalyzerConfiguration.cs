@@ -1,0 +1,6 @@
+namespace GarsaZo.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaZo.CncWood.Service.CncDataFormat
+{
+    public class ComponentOperation
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaZo.CncWood.Service.Frame
+{
+    public interface ICncFrame
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaZo.CncUtils.Model.FileNamimg.Providers;
+
+public interface INameProvider<T>
+{
+    string GetName(T item);
+}
