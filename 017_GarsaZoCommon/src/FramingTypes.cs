@@ -1,4 +1,4 @@
-// Framing types that the CNC export carries along without reading their members.
+// Framing types that the CNC export and the insert extensions carry along without reading their members.
 namespace GarsaZo.Revit.FramingExtensions4D.Classes.Selection
 {
     public class WallAndFrames
@@ -16,6 +16,13 @@ namespace GarsaZo.CompoundStructureExtensions.Classes
 namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
 {
     public class HostObjectAttrbutesAndLayerInfo
+    {
+    }
+}
+
+namespace GarsaZo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules
+{
+    public class SDRule
     {
     }
 }

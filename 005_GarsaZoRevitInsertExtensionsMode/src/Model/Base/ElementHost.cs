@@ -1,0 +1,6 @@
+namespace GarsaZo.Revit.InsertExtensions.Model.Base
+{
+    public class ElementHost
+    {
+    }
+}
