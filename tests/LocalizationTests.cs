@@ -28,7 +28,7 @@ public class LocalizationTests
     {
         Localization.Language = "de";
 
-        Assert.Equal("fallback", SmartBrowserMui.GetString("labelIdentityData", "fallback"));
+        Assert.Equal("fallback", SmartBrowserMui.GetString("noSuchCode", "fallback"));
         Assert.Equal("Hallo Welt", SmartBrowserMui.GetString("greeting", new object[] { "Welt" }));
 
         using var form = new GreetingForm();

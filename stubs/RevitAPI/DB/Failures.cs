@@ -18,8 +18,6 @@ namespace Autodesk.Revit.DB
     public enum FailureResolutionType
     {
         Default,
-        DeleteElements,
-        SetValue,
     }
 
     public class FailureDefinitionId
