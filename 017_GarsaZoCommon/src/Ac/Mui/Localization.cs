@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -16,13 +17,18 @@ public static class Localization
     public static string Language { get; set; } = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
     /// <summary>
+    /// One table per assembly, so each culture's resources are read once, not on every lookup.
+    /// </summary>
+    private static readonly ConcurrentDictionary<Assembly, ResourceManager> Tables = new();
+
+    /// <summary>
     /// defaultValue when the assembly has no table for Language, or the table has no such code.
     /// </summary>
     public static string GetString(Assembly assembly, string code, string defaultValue)
     {
         try
         {
-            var strings = new ResourceManager($"{assembly.GetName().Name}.Strings", assembly);
+            var strings = Tables.GetOrAdd(assembly, a => new ResourceManager($"{a.GetName().Name}.Strings", a));
             return strings.GetString(code, new CultureInfo(Language)) ?? defaultValue;
         }
         catch (Exception e) when (e is MissingManifestResourceException || e is CultureNotFoundException)
