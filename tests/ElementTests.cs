@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using GarsaZo.BimCore.Services.ElementProviders;
 using GarsaZo.ElementExtentions.StorageClasses;
+using GarsaZo.ElementExtentions.StorageClasses.CNC.DataClasses;
 using GarsaZo.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using Xunit;
 
@@ -45,5 +46,18 @@ public class ElementTests
 
         Assert.Equal(new[] { second, kept }, data.Items);
         Assert.Same(host, first.RelatedElement);
+    }
+
+    [Fact]
+    public void CncCommandInfoTellsABoundViewWhichPropertyChanged()
+    {
+        var info = new CncCommandInfo();
+        var changed = new List<string>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        info.CommandLength = 120;
+        info.CommandCode = "D1";
+
+        Assert.Equal(new[] { nameof(CncCommandInfo.CommandLength), nameof(CncCommandInfo.CommandCode) }, changed);
     }
 }
