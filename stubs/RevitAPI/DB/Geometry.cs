@@ -54,8 +54,6 @@ namespace Autodesk.Revit.DB
 
         public static Line CreateBound(XYZ end0, XYZ end1) => new Line(end0, end1);
 
-        public XYZ Origin => GetEndPoint(0);
-
         public XYZ Direction => (GetEndPoint(1) - GetEndPoint(0)).Normalize();
     }
 
