@@ -36,7 +36,7 @@ public class RevitExtentionsTests
 
     private static FailureProcessingResult Preprocess(FailureDefinitionId definitionId, int attempts, out string dialog)
     {
-        var failures = new FailuresAccessor("Replace");
+        var failures = new FailuresAccessor();
         failures.Attempts.Add(new FailureMessageAccessor(definitionId), new List<FailureResolutionType>(new FailureResolutionType[attempts]));
         var console = Console.Out;
         var output = new StringWriter();

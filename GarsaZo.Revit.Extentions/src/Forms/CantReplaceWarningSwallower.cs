@@ -9,12 +9,8 @@ namespace GarsaZo.Revit.Extentions.Forms {
     /// </summary>
     public class CantReplaceWarningSwallower : IFailuresPreprocessor {
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor) {
-            IList<FailureResolutionType> failureResolutions = new List<FailureResolutionType>();
-
-            IList<FailureMessageAccessor> failList = new List<FailureMessageAccessor>();
             // Inside event handler, get all warnings
             IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
-            string transactionName = failuresAccessor.GetTransactionName();
             foreach (FailureMessageAccessor failure in failures) {
                 // check failures and set strategy for resolution...
                 IList<FailureResolutionType> attempts = failuresAccessor.GetAttemptedResolutionTypes(failure);

@@ -60,18 +60,9 @@ namespace Autodesk.Revit.DB
     /// </summary>
     public class FailuresAccessor
     {
-        private readonly string _transactionName;
-
-        public FailuresAccessor(string transactionName)
-        {
-            _transactionName = transactionName;
-        }
-
         public Dictionary<FailureMessageAccessor, List<FailureResolutionType>> Attempts { get; } = new Dictionary<FailureMessageAccessor, List<FailureResolutionType>>();
 
         public IList<FailureMessageAccessor> GetFailureMessages() => new List<FailureMessageAccessor>(Attempts.Keys);
-
-        public string GetTransactionName() => _transactionName;
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failure) => Attempts[failure];
     }
