@@ -25,7 +25,7 @@ public partial class ItemsMappingDgvWithRepositoryView
     {
         if (_setlocationByMouse)
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
-        if (DataContext as ViewModelBase is { } vm)
+        if (DataContext is ViewModelBase vm)
             vm.ViewLoaded();
     }
 
@@ -34,7 +34,7 @@ public partial class ItemsMappingDgvWithRepositoryView
         try
         {
             DialogResult = b;
-            if (DataContext as ViewModelBase is { } vm)
+            if (DataContext is ViewModelBase vm)
                 vm.Close -= CloseView;
             // The view model handler is already detached above, so the Closed handler has nothing
             // left to do.
@@ -50,7 +50,7 @@ public partial class ItemsMappingDgvWithRepositoryView
     /// </summary>
     private void OptionsMainView_Closed(object sender, EventArgs e)
     {
-        if (DataContext as ViewModelBase is { } vm)
+        if (DataContext is ViewModelBase vm)
             vm.Close -= CloseView;
     }
 }

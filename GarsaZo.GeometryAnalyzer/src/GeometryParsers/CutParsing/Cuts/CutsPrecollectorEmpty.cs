@@ -12,7 +12,7 @@ public class CutsPrecollectorEmpty : ICutsPrecollector
     /// </summary>
     public List<CutInfo> Cuts { get; set; } = [];
 
-    public List<CutInfo> CollectPossibleCuts(IParsedElement      parsedElement,
+    public List<CutInfo> CollectPossibleCuts(IParsedElement parsedElement,
         List<FaceInfo> allFacesCur)
     {
         // Returns the same list instance on every call, so any change a caller makes to it shows
